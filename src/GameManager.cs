@@ -15,8 +15,7 @@ if(UnityAdsHelper.IsReady())
 {
     UnityAdsHelper.ShowAd();
 }
-// Time.timeScale survives scene loads. MainMenu and Escape load scene 0 without resetting it, so
-// entering this scene after a pause would leave it frozen.
+// Time.timeScale survives scene loads, so entering this scene after a pause would leave it frozen.
 if(Time.timeScale==0)
 {
 Time.timeScale=1;
@@ -57,6 +56,7 @@ void Update()
 {
 if(Input.GetKey(KeyCode.Escape))
 {
+Time.timeScale=1;
 Application.LoadLevel(0);
 }
 }
@@ -132,6 +132,7 @@ pausePanel.SetActive(false);
 }
 public void MainMenu()
 {
+Time.timeScale=1;
 Application.LoadLevel(0);
 }
 }

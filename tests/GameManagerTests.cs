@@ -45,14 +45,13 @@ Equal(gameManager.spawnPoint.transform.position,car.transform.position);
 public void MainMenuEscapeAndGarageLoadLevels()
 {
 GameManager gameManager=Program.LoadScene();
-gameManager.MainMenu();
-Equal(0,Application.loadedLevel);
-gameManager.PauseGame();
-gameManager.Garage();
-Equal(1,Application.loadedLevel);
-Equal(1,Time.timeScale);
 Input.heldKey=KeyCode.Escape;
-gameManager.SendMessage("Update");
-Equal(0,Application.loadedLevel);
+foreach(string button in new[]{"MainMenu","Garage","Update"})
+{
+gameManager.PauseGame();
+gameManager.SendMessage(button);
+Equal(button=="Garage"?1:0,Application.loadedLevel);
+Equal(1,Time.timeScale);
+}
 }
 }
