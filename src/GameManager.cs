@@ -64,55 +64,55 @@ void initCar()
 {
 if(activeCar==1)
 {
-GameObject car1=Instantiate(gameCars[0],spawnPoint.transform.position,spawnPoint.transform.rotation);
+Instantiate(gameCars[0],spawnPoint.transform.position,spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 2)
 {
-GameObject car1 = Instantiate(gameCars[1], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[1], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 3)
 {
-GameObject car1 = Instantiate(gameCars[2], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[2], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 4)
 {
-GameObject car1 = Instantiate(gameCars[3], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[3], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 5)
 {
-GameObject car1 = Instantiate(gameCars[4], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[4], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 6)
 {
-GameObject car1 = Instantiate(gameCars[5], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[5], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 7)
 {
-GameObject car1 = Instantiate(gameCars[6], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[6], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 
 }
 if (activeCar == 8)
 {
-GameObject car1 = Instantiate(gameCars[7], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[7], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 }
 
 if (activeCar == 9)
 {
-GameObject car1 = Instantiate(gameCars[8], spawnPoint.transform.position, spawnPoint.transform.rotation);
+Instantiate(gameCars[8], spawnPoint.transform.position, spawnPoint.transform.rotation);
 FindObjectOfType<RCC_Camera>().enabled = true;
 }
 }
